@@ -1,5 +1,5 @@
 using BelleTro.Classes;
-using BelleTro.Classes.Enums;
+using static BelleTro.Classes.Enums;
 using System;
 using System.Windows.Forms;
 

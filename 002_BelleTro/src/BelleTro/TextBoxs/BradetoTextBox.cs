@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using BelleTro.Classes.Enums;
+using static BelleTro.Classes.Enums;
 using System.Drawing.Text;
 using BelleTro.Properties;
 using DevComponents.DotNetBar.Controls;

@@ -1,0 +1,31 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// Windows Forms under Mono wants one thread at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+static class Ui
+{
+    /// <summary>Raises KeyDown on the control as a key press does.</summary>
+    public static void Press(Control control, Keys key)
+    {
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(control, new object[] { new KeyEventArgs(key) });
+    }
+
+    public static T Find<T>(Control owner, string name) where T : Control
+    {
+        return (T)owner.Controls.Find(name, true)[0];
+    }
+
+    /// <summary>Runs the message loop until done() holds, for two seconds at most.</summary>
+    public static void PumpUntil(Func<bool> done)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!done() && watch.ElapsedMilliseconds < 2000)
+            Application.DoEvents();
+    }
+}
