@@ -43,13 +43,18 @@ public class BradetoButtonTests
         using (var form = new Form { KeyPreview = true })
         {
             var save = new BradetoButton { ShortCut = ShortCuts.F2 };
-            int saves = 0;
+            var cancel = new BradetoButton { ShortCut = ShortCuts.Esc };
+            int saves = 0, cancels = 0;
             save.Click += (s, e) => saves++;
+            cancel.Click += (s, e) => cancels++;
             form.Controls.Add(save);
+            form.Controls.Add(cancel);
             form.Show();
 
             Ui.Press(form, Keys.F2);
+            Ui.Press(form, Keys.Escape);
             Assert.Equal(1, saves);
+            Assert.Equal(1, cancels);
 
             save.Enabled = false;
             Ui.Press(form, Keys.F2);

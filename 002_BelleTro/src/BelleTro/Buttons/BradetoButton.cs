@@ -275,9 +275,9 @@ namespace BelleTro.Buttons
         private void ParentForm_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
-            // The shortcut matches when the Keys name equals the ShortCuts name, so each ShortCuts
-            // member must be spelled like its Keys value, such as F1. Zero means no shortcut.
-            if (Enabled && ShortCut != 0 && e.KeyCode.ToString() == ShortCut.ToString())
+            // The shortcut matches when the Keys name equals the ShortCuts name, such as F1;
+            // Keys.Escape is named Esc there. Zero means no shortcut.
+            if (Enabled && ShortCut != 0 && (e.KeyCode == System.Windows.Forms.Keys.Escape ? "Esc" : e.KeyCode.ToString()) == ShortCut.ToString())
                 OnClick(e);
 
             // Enter and Space click only the focused button, giving normal button keyboard
