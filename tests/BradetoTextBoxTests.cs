@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using BelleTro.Buttons;
 using BelleTro.TextBoxs;
 using Xunit;
 using static BelleTro.Classes.Enums;
@@ -100,6 +101,16 @@ public class BradetoTextBoxTests
         Assert.Equal(1, clicks);
         box.Text = "text";
         Ui.Press(field, Keys.Space);
+        Assert.Equal(1, clicks);
+    }
+
+    [Fact]
+    public void ClickOnTheSideButtonRaisesButtonClick()
+    {
+        var box = new BradetoTextBox { ShowButton = true };
+        int clicks = 0;
+        box.ButtonClick += (s, e) => clicks++;
+        Ui.Find<BradetoButton>(box, "btnKey").PerformClick();
         Assert.Equal(1, clicks);
     }
 }

@@ -61,6 +61,7 @@ namespace BelleTro.TextBoxs
             this.btnKey.ShortCut = BelleTro.Classes.Enums.ShortCuts.None;
             this.btnKey.Size = new System.Drawing.Size(40, 34);
             this.btnKey.TabIndex = 0;
+            this.btnKey.Click += new System.EventHandler(this.btnKey_Click);
             this.btnKey.KeyDown += new System.Windows.Forms.KeyEventHandler(this.btnKey_KeyDown);
             // 
             // BottomPanel
