@@ -32,7 +32,7 @@ public class FontFuncsTests : IDisposable
     public void EmptyFolderGivesOne()
     {
         Directory.CreateDirectory(folder);
-        Assert.Equal(1, Check(out string message, out var fonts));
+        Assert.Equal(1, Check(out _, out var fonts));
         Assert.Empty(fonts);
     }
 
