@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using BelleTro.Buttons;
 using BelleTro.Classes;
@@ -70,5 +72,17 @@ public class BradetoButtonTests
         Assert.Equal(icon.Width, button.Width);
         button.IsTinyButton = false;
         Assert.True(button.Width > icon.Width);
+    }
+
+    [Fact]
+    public void ClickOnTheBarePanelOfATinyButtonWithoutIconClicksTheButton()
+    {
+        var button = new BradetoButton { IsTinyButton = true, Icon = null };
+        int clicks = 0;
+        button.Click += (s, e) => clicks++;
+        var panel = button.Controls.Find("MainPanel", true)[0];
+        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(panel, new object[] { EventArgs.Empty });
+        Assert.Equal(1, clicks);
     }
 }

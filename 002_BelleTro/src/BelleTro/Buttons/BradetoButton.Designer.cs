@@ -56,6 +56,7 @@ namespace BelleTro.Buttons
             this.MainPanel.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(16)))), ((int)(((byte)(101)))));
             this.MainPanel.StyleMouseOver.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(16)))), ((int)(((byte)(101)))));
             this.MainPanel.TabIndex = 4;
+            this.MainPanel.Click += new System.EventHandler(this.this_Click);
             this.MainPanel.MouseLeave += new System.EventHandler(this.BradetoButton_MouseLeave);
             this.MainPanel.MouseHover += new System.EventHandler(this.BradetoButton_MouseHover);
             // 
