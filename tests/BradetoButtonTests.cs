@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using BelleTro.Buttons;
 using BelleTro.Classes;
@@ -80,9 +78,7 @@ public class BradetoButtonTests
         var button = new BradetoButton { IsTinyButton = true, Icon = null };
         int clicks = 0;
         button.Click += (s, e) => clicks++;
-        var panel = button.Controls.Find("MainPanel", true)[0];
-        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-            .Invoke(panel, new object[] { EventArgs.Empty });
+        Ui.Click(Ui.Find<Control>(button, "MainPanel"));
         Assert.Equal(1, clicks);
     }
 }

@@ -12,8 +12,19 @@ static class Ui
     /// <summary>Raises KeyDown on the control as a key press does.</summary>
     public static void Press(Control control, Keys key)
     {
-        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-            .Invoke(control, new object[] { new KeyEventArgs(key) });
+        Raise(control, "OnKeyDown", new KeyEventArgs(key));
+    }
+
+    /// <summary>Raises Click on the control as a mouse click does.</summary>
+    public static void Click(Control control)
+    {
+        Raise(control, "OnClick", EventArgs.Empty);
+    }
+
+    static void Raise(Control control, string handler, EventArgs e)
+    {
+        typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(control, new object[] { e });
     }
 
     public static T Find<T>(Control owner, string name) where T : Control
