@@ -24,6 +24,8 @@ public class BradetoTextBoxTests
         Assert.Equal("12,345.6", box.Text);
         box.Text = "12345/6";
         Assert.Equal("12,345/6", box.Text);
+        box.Text = "12345678901234567890.5";
+        Assert.Equal("0.5", box.Text);
     }
 
     [Fact]

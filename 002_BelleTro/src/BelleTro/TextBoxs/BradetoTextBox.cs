@@ -550,7 +550,7 @@ namespace BelleTro.TextBoxs
                 amount = amount.Replace(afterDec, "");
             try
             {
-                amount = (Convert.ToDecimal(amount)).ToString();
+                amount = ((Int64)(Convert.ToDecimal(amount))).ToString();
             }
             catch
             {
