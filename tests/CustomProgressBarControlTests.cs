@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
 using Xunit;
 
 public class CustomProgressBarControlTests
@@ -24,6 +26,25 @@ public class CustomProgressBarControlTests
         var bar = new CustomProgressBarControl();
         Assert.Throws<ArgumentOutOfRangeException>(() => bar.Value = 100.5);
         Assert.Throws<ArgumentOutOfRangeException>(() => bar.Value = -1);
+    }
+
+    [Fact]
+    public void PaintFillsTheProgressColourOnlyUpToTheValue()
+    {
+        var bar = new CustomProgressBarControl { BackColor = Color.White, ProgressColor = Color.Red };
+        Assert.Empty(RedColumns(bar));
+        bar.Value = 50;
+        Ui.PumpUntil(() => bar.Value == 50);
+        Assert.InRange(RedColumns(bar).Max(), bar.Width / 2 - 1, bar.Width / 2 + 1);
+    }
+
+    static IEnumerable<int> RedColumns(CustomProgressBarControl bar)
+    {
+        using (var bitmap = new Bitmap(bar.Width, bar.Height))
+        {
+            bar.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bar.Size));
+            return Enumerable.Range(0, bar.Width).Where(x => bitmap.GetPixel(x, bar.Height / 2).G < 128).ToList();
+        }
     }
 
     class Close : IEqualityComparer<double>

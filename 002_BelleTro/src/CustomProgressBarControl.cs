@@ -134,16 +134,20 @@ public class CustomProgressBarControl : UserControl
             // Calculate the width of the progress bar
             int progressWidth = (int)((Width * _value) / 100.0);
             Rectangle progressRect = new Rectangle(0, 0, progressWidth, Height);
+            // Nothing is drawn at zero, and below the corner radius the arcs narrow to the width.
+            if (progressWidth <= 0)
+                return;
+            int arcWidth = Math.Min(_cornerRadius, progressWidth);
 
             // Create a graphics path for the progress region
             using (GraphicsPath progressRegion = new GraphicsPath())
             {
-                progressRegion.AddArc(0, 0, _cornerRadius, _cornerRadius, 180, 90); // Top-left arc
+                progressRegion.AddArc(0, 0, arcWidth, _cornerRadius, 180, 90); // Top-left arc
                 // The right edge follows progressWidth. A Width of 300 at _value 33.3 gives 99
                 // pixels, because the int cast truncates.
-                progressRegion.AddArc(progressWidth - _cornerRadius, 0, _cornerRadius, _cornerRadius, 270, 90); // Top-right arc
-                progressRegion.AddArc(progressWidth - _cornerRadius, Height - _cornerRadius, _cornerRadius, _cornerRadius, 0, 90); // Bottom-right arc
-                progressRegion.AddArc(0, Height - _cornerRadius, _cornerRadius, _cornerRadius, 90, 90); // Bottom-left arc
+                progressRegion.AddArc(progressWidth - arcWidth, 0, arcWidth, _cornerRadius, 270, 90); // Top-right arc
+                progressRegion.AddArc(progressWidth - arcWidth, Height - _cornerRadius, arcWidth, _cornerRadius, 0, 90); // Bottom-right arc
+                progressRegion.AddArc(0, Height - _cornerRadius, arcWidth, _cornerRadius, 90, 90); // Bottom-left arc
                 progressRegion.CloseAllFigures();
 
                 // Draw the progress bar
