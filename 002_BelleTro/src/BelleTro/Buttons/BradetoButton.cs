@@ -65,8 +65,8 @@ namespace BelleTro.Buttons
             set
             {
                 _shortcut = (int)value;
-                // Visibility uses IsTinyButton as it stands now. ChangeBottonSize later sets
-                // LeftPanel visibility from the tiny flag alone.
+                // Visibility uses IsTinyButton as it stands now. ChangeBottonSize applies the same
+                // rule when the size changes.
                 if (_shortcut != 0 && !IsTinyButton)
                     LeftPanel.Visible = true;
                 else
@@ -203,6 +203,8 @@ namespace BelleTro.Buttons
                 lblKeyText.Visible = LeftPanel.Visible = true;
                 // With the designer sizes, 234 + 50 gives a width of 284.
                 this.Width = lblKeyText.Width + LeftPanel.Width;
+                // The width keeps room for the badge, which shows only with a shortcut.
+                LeftPanel.Visible = (_shortcut != 0);
             }
         }
 
@@ -263,7 +265,7 @@ namespace BelleTro.Buttons
         private void BradetoButton_Load(object sender, EventArgs e)
         {
             // Subscribed in Load because ParentForm is still null in the constructor. A control
-            // with no parent form gets no keyboard shortcuts.
+            // with no parent form gets no keyboard shortcuts, nor one taken off this form.
             if (ParentForm != null)
                 ParentForm.KeyDown += ParentForm_KeyDown;
         }
@@ -277,7 +279,7 @@ namespace BelleTro.Buttons
 
             // The shortcut matches when the Keys name equals the ShortCuts name, such as F1;
             // Keys.Escape is named Esc there. Zero means no shortcut.
-            if (Enabled && ShortCut != 0 && (e.KeyCode == System.Windows.Forms.Keys.Escape ? "Esc" : e.KeyCode.ToString()) == ShortCut.ToString())
+            if (Enabled && sender == ParentForm && ShortCut != 0 && (e.KeyCode == System.Windows.Forms.Keys.Escape ? "Esc" : e.KeyCode.ToString()) == ShortCut.ToString())
                 OnClick(e);
 
             // Enter and Space click only the focused button, giving normal button keyboard
