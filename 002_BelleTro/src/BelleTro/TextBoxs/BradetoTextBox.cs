@@ -644,8 +644,13 @@ namespace BelleTro.TextBoxs
             txtText.BackColor = Color.White;
             pbLeftIcon.BackColor = Color.White;
             pbRightIcon.BackColor = Color.White;
+            // The tinted copies built in txtText_Enter are released as the originals come back.
+            if (ImagActive1 != null && pbRightIcon.BackgroundImage != ImagActive1)
+                pbRightIcon.BackgroundImage?.Dispose();
             if (ImagActive1 != null)
                 pbRightIcon.BackgroundImage = ImagActive1;
+            if (ImagActive != null && pbLeftIcon.BackgroundImage != ImagActive)
+                pbLeftIcon.BackgroundImage?.Dispose();
             if (ImagActive != null)
                 pbLeftIcon.BackgroundImage = ImagActive;
 
