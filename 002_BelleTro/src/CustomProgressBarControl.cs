@@ -178,6 +178,11 @@ public class CustomProgressBarControl : UserControl
         {
             components.Dispose();
         }
+        // The timer is created outside components, so it is disposed here to stop its ticks.
+        if (disposing)
+        {
+            _timer?.Dispose();
+        }
         base.Dispose(disposing);
     }
 
