@@ -81,6 +81,7 @@ namespace PublicFunctions
                             var my_Font = new System.Drawing.FontFamily(TrueName);
                             if (!instFont.Families.Contains(my_Font))
                                 lstFonts.Add(new Fonts_Items() { FilePath = item.FullName, FontName = my_Font.Name });
+                            my_Font.Dispose();
                         }
                         catch
                         {
@@ -89,13 +90,15 @@ namespace PublicFunctions
                         }
                     }
                 }
+                instFont.Dispose();
 
                 if (lstFonts.Count > 0)
                     return 2;
                 #endregion
             }
-            catch
+            catch (Exception ex)
             {
+                RefMessage = ex.Message;
                 return 0;
             }
             return 1;
