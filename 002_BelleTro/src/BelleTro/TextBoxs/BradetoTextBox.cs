@@ -160,9 +160,9 @@ namespace BelleTro.TextBoxs
                 // This condition holds for Amount, Float, Long and DecimalAmount. For those types
                 // an empty field reads as "0", so numeric callers never get an empty string. Other
                 // types return "" when empty.
-                if (string.IsNullOrEmpty(Result) && (!(TextBoxType != TextBoxTypes.Amount && TextBoxType != TextBoxTypes.Float && TextBoxType != TextBoxTypes.Long) || TextBoxType == TextBoxTypes.DecimalAmount))
+                if (string.IsNullOrEmpty(Result) && (TextBoxType == TextBoxTypes.Amount || TextBoxType == TextBoxTypes.Float || TextBoxType == TextBoxTypes.Long || TextBoxType == TextBoxTypes.DecimalAmount))
                     Result = "0";
-                return Result; ;
+                return Result;
             }
             set
             {
