@@ -35,7 +35,7 @@ namespace PublicFunctions
                 #endregion
 
                 #region ========== Check if folder contains font files
-                FileInfo[] FilesInfo = fold.GetFiles().ToArray();
+                FileInfo[] FilesInfo = fold.GetFiles();
 
                 if (FilesInfo == null || FilesInfo.Length == 0)
                     return 1;
